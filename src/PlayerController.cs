@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty MonoBehaviour; Start and Update do nothing yet.
+/// </summary>
+public class PlayerController : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+   
+   
+}
