@@ -5,11 +5,11 @@ public class InertEnable : MonoBehaviour
     /// <summary>
     /// Static, so the count is shared by every instance and survives re-enables.
     /// </summary>
-    private static int intime = 0;
+    private static int enableCount = 0;
     public bool isdelay;
     private void OnEnable()
     {
-        intime++;
+        enableCount++;
         if (isdelay)
         {
             Invoke("iv",0.01f);
@@ -22,9 +22,9 @@ public class InertEnable : MonoBehaviour
 
     private void iv()
     {
-        print(name + "==onenable" + intime);
+        print(name + "==onenable" + enableCount);
         // Strictly greater: with startAdtime 3, the fourth enable shows an interstitial.
-        if (intime > ADManager._instance.startAdtime)
+        if (enableCount > ADManager._instance.startAdtime)
         {
             ADManager._instance.showInsert();
         }
